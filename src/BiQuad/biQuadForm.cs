@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Forms;
+
+namespace BiQuad
+{
+    public partial class biQuadForm : Form
+    {
+        static Double C0 = 299.792458;
+
+        public biQuadForm()
+        {
+            InitializeComponent();
+            BiQuadCalc(freqNTB.Value, vkNTB.Value);
+        }
+
+        private void BiQuadCalc(Double freq, double vk)
+        {
+            double c;
+            try
+            {
+                // C0 in these units gives metres when freq is in MHz; 299.792458 / 2400 = 0.1249
+                // m.
+                lamdaNTB.Value  = (float) (C0 / freq);
+                quadLengthNTB.Value = (float)(lamdaNTB.Value * vk / 4);
+                wireLengthNTB.Value = (float)(quadLengthNTB.Value * 8);
+                c = lamdaNTB.Value / 20d;
+                // Allowance is lambda/20, not the lambda/10 the label shows. At 2400 MHz: 0.1249 m
+                // / 20 = 0.0062 m added.
+                wireLengthNTB.Value = wireLengthNTB.Value +  (float)c;
+            }
+            catch { }
+
+        }
+
+        private void freqNTB_TextChanged(object sender, EventArgs e)
+        {
+            BiQuadCalc(freqNTB.Value, vkNTB.Value);
+         }
+     }
+}
