@@ -23,9 +23,9 @@ namespace BiQuad
                 lamdaNTB.Value  = (float) (C0 / freq);
                 quadLengthNTB.Value = (float)(lamdaNTB.Value * vk / 4);
                 wireLengthNTB.Value = (float)(quadLengthNTB.Value * 8);
-                c = lamdaNTB.Value / 20d;
-                // Allowance is lambda/20, not the lambda/10 the label shows. At 2400 MHz: 0.1249 m
-                // / 20 = 0.0062 m added.
+                c = lamdaNTB.Value / 10d;
+                // Allowance is lambda/10, as the label shows. At 2400 MHz: 0.1249 m / 10 = 0.0125 m
+                // added.
                 wireLengthNTB.Value = wireLengthNTB.Value +  (float)c;
             }
             catch { }
