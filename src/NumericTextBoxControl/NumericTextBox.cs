@@ -38,11 +38,7 @@ namespace NumericTextBoxControl {
       /// </summary>
       public event ValueLimitErrorDelegate ValueLimitError;
 
-      /// <summary>
-      /// Static, so every instance shares one offset; setting ToolTipOffset or constructing a new
-      /// box changes it for all of them.
-      /// </summary>
-      private static Point toolTipOffset;
+      private Point toolTipOffset;
       private ToolTip toolTip;
       /// <summary>
       /// Checked per keystroke after lowering the character, so only lower-case letters here have
@@ -67,8 +63,6 @@ namespace NumericTextBoxControl {
 /// </summary>
       public NumericTextBox() {
          toolTip = new ToolTip();
-         // Each new instance resets the shared offset to 20,20, overwriting any value set earlier
-         // on another instance.
          toolTipOffset.X = 20;
          toolTipOffset.Y = 20;
       }
