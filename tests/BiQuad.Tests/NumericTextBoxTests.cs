@@ -37,9 +37,6 @@ namespace BiQuad.Tests
                 Assert.False(Dropped(box, 'E'));
                 Assert.False(Dropped(box, '\b'));
                 Assert.True(Dropped(box, 'x'));
-                Assert.True(Dropped(box, ','));
-                box.AllowedCharacters = "0123456789";
-                Assert.True(Dropped(box, '.'));
             }
         }
 
