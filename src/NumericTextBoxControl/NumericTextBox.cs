@@ -75,6 +75,15 @@ namespace NumericTextBoxControl {
           toolTip.Dispose();
       }
 
+      /// <summary>
+      /// Releases the tool tip with the control.
+      /// </summary>
+      protected override void Dispose(bool disposing) {
+        if(disposing && toolTip!=null)
+          toolTip.Dispose();
+        base.Dispose(disposing);
+      }
+
       [Category("NumericTextBox")]
       [Description("Get or set the format string for numerical conversion.")]
       public string FormatString {
@@ -186,6 +195,7 @@ namespace NumericTextBoxControl {
                e.Handled = true;
             }
          }
+         base.OnKeyPress(e);
       }
 /// <summary>
 /// Raises the mouse enter event.
@@ -198,6 +208,7 @@ namespace NumericTextBoxControl {
                string.Format(toolTipString, '\r', allowedCharacters, minValue, maxValue),
                this, toolTipOffset);
          }
+         base.OnMouseEnter(e);
       }
 /// <summary>
 /// Raises the mouse leave event.
@@ -206,6 +217,7 @@ namespace NumericTextBoxControl {
       protected override void OnMouseLeave(EventArgs e) {
          if(toolTip != null)
             toolTip.Hide(this);
+         base.OnMouseLeave(e);
       }
 
 /// <summary>

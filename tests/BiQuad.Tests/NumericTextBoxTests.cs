@@ -33,10 +33,13 @@ namespace BiQuad.Tests
         {
             using (var box = new NumericTextBox())
             {
+                int subscriberCalls = 0;
+                box.KeyPress += (s, e) => subscriberCalls++;
                 Assert.False(Dropped(box, '7'));
                 Assert.False(Dropped(box, 'E'));
                 Assert.False(Dropped(box, '\b'));
                 Assert.True(Dropped(box, 'x'));
+                Assert.Equal(4, subscriberCalls);
             }
         }
 
