@@ -15,18 +15,16 @@ namespace BiQuad
 
         private void BiQuadCalc(Double freq, double vk)
         {
-            double c;
             try
             {
                 // C0 in these units gives metres when freq is in MHz; 299.792458 / 2400 = 0.1249
                 // m.
                 lamdaNTB.Value  = (float) (C0 / freq);
                 quadLengthNTB.Value = (float)(lamdaNTB.Value * vk / 4);
-                wireLengthNTB.Value = (float)(quadLengthNTB.Value * 8);
-                c = lamdaNTB.Value / 10d;
+                wireLengthNTB.Value = quadLengthNTB.Value * 8;
                 // Allowance is lambda/10, as the label shows. At 2400 MHz: 0.1249 m / 10 = 0.0125 m
                 // added.
-                wireLengthNTB.Value = wireLengthNTB.Value +  (float)c;
+                wireLengthNTB.Value = wireLengthNTB.Value +  (float)(lamdaNTB.Value / 10d);
             }
             catch { }
 
